@@ -31,6 +31,7 @@ public class StringResourseUtilityTests
     [InlineData("ERR_CCB_54", " Don't  hown  - Hown point are problematic")]
     [InlineData("DATAGRID_COLUMNS_ID", "Probe\n I.D.")]
     [InlineData("MESSAGE_DIAGNOSTICS_RELAY_TEST_WAITING_FAULT_RELAY", "Please press fault  relay button. \nfor stopping the test. Test Timeout is 5 sec.\n")]
+    [InlineData("MESSAGE_FAULT_RELAY_TEST_FAIL", "Fault Relay Test FAIL")]
     public void StringKeepsTheTextOfItsComment(string name, string text)
     {
         Assert.Equal(text, StringResourseUtility.GetStringResource(name));

@@ -1308,7 +1308,7 @@ namespace Link.Cob.NonSafe.Resources {
             }
         }
         /// <summary>
-        ///   Looks up a localized string similar to Fault Relay Test PASS.
+        ///   Looks up a localized string similar to Fault Relay Test FAIL.
         /// </summary>
         internal static string MESSAGE_FAULT_RELAY_TEST_FAIL {
             get {
@@ -1316,7 +1316,7 @@ namespace Link.Cob.NonSafe.Resources {
             }
         }
         /// <summary>
-        ///   Looks up a localized string similar to Fault Relay Test FAIL.
+        ///   Looks up a localized string similar to Fault Relay Test PASS.
         /// </summary>
         internal static string MESSAGE_FAULT_RELAY_TEST_PASS {
             get {
